@@ -1,0 +1,12 @@
+namespace GarriVel.Tools.Classes
+{
+    public interface BiosSupportAPI
+    {
+        bool GetStealthModeState();
+        bool SetStealthModeState(bool stealthModeStateState);
+        bool HasIluminatedKeyboard();
+        bool SetApplicationRunningState(string appTitle, bool isRunning);
+        bool GetBatteryChargingDisable();
+        bool SetBatteryChargingDisable(bool isDisabled);
+    }
+}

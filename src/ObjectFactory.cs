@@ -1,0 +1,7 @@
+namespace GarriVel.Tools.Classes
+{
+    public static class ObjectFactory
+    {
+        public static UacAPI NewUacAPI() => new UacAPIClass();
+    }
+}
