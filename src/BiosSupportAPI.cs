@@ -3,7 +3,7 @@ namespace GarriVel.Tools.Classes
     public interface BiosSupportAPI
     {
         bool GetStealthModeState();
-        bool SetStealthModeState(bool stealthModeStateState);
+        bool SetStealthModeState(bool stealthModeState);
         bool HasIluminatedKeyboard();
         bool SetApplicationRunningState(string appTitle, bool isRunning);
         bool GetBatteryChargingDisable();

@@ -76,9 +76,9 @@ namespace GarriVel.Tools.Classes
         /// <summary>
         /// Set Stealth Mode State.
         /// </summary>
-        public bool SetStealthModeState(bool stealthModeStateState) { 
+        public bool SetStealthModeState(bool stealthModeState) { 
             try {
-                return Init() && com.SetStealthModeState(stealthModeStateState);
+                return Init() && com.SetStealthModeState(stealthModeState);
             } catch { return false; }
         }
 
